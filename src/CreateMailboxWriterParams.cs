@@ -1,0 +1,7 @@
+using TORTEZA.Writer.IWriter;
+namespace TORTEZA.Writer.SysWriterCommon
+{
+    public class CreateMailboxWriterParams : CreateParams
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TORTEZA.Writer.IWriter
+{
+    public interface IWriter
+    {
+    }
+    public class CreateParams
+    {
+    }
+}
